@@ -6,12 +6,8 @@ namespace PJ
     {
         public static object GetColorCode(ref System.Drawing.Color SystemColorName)
         {
-            object functionReturnValue = null;
-            string str;
             // ToHtml yields a name for named colors (Red gives "Red"), otherwise "#RRGGBB".
-            str = System.Drawing.ColorTranslator.ToHtml(SystemColorName);
-            functionReturnValue = str;
-            return functionReturnValue;
+            return System.Drawing.ColorTranslator.ToHtml(SystemColorName);
         }
 
         public static object GetFontName(ref System.Drawing.Font SystemFontName)
