@@ -17,16 +17,16 @@ namespace PJ
 
         public static object Validate(ref string Text)
         {
-            string tempApos1;
+            string result;
 
             // Only the capitals Ä, Ü, Ö and ß are replaced, so lowercase ä, ü, ö pass through
             // unchanged; the order is free because no entity contains these letters.
-            tempApos1 = Text.Replace("Ä", "&Auml;");
-            tempApos1 = tempApos1.Replace("Ü", "&Uuml;");
-            tempApos1 = tempApos1.Replace("Ö", "&Ouml;");
-            tempApos1 = tempApos1.Replace("ß", "&szlig;");
+            result = Text.Replace("Ä", "&Auml;");
+            result = result.Replace("Ü", "&Uuml;");
+            result = result.Replace("Ö", "&Ouml;");
+            result = result.Replace("ß", "&szlig;");
             
-            return tempApos1;
+            return result;
         }
     }
 }
